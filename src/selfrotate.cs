@@ -19,26 +19,28 @@ public class selfrotate : MonoBehaviour
             // 45 degrees per second, e.g. 0.75 degrees per frame at 60 fps.
             transform.Rotate(Vector3.up, 45f * Time.deltaTime, Space.Self);
             Debug.Log("13");
-            // Starts another overlapping copy every frame the key is held.
-            source.PlayOneShot(OpenDoorSound, 1f);
+            if (!source.isPlaying)
+                source.PlayOneShot(OpenDoorSound, 1f);
             Debug.Log("114");
         }
         else if (Input.GetKey(KeyCode.S))
         {
             transform.Rotate(Vector3.down, 45f * Time.deltaTime, Space.Self);
-            source.PlayOneShot(OpenDoorSound, 1f);
+            if (!source.isPlaying)
+                source.PlayOneShot(OpenDoorSound, 1f);
         }
-        // Independent of the W/S chain, so W with A turns twice as fast and W with D cancels.
-        if (Input.GetKey(KeyCode.A))
+        else if (Input.GetKey(KeyCode.A))
         {
 
             transform.Rotate(Vector3.up, 45f * Time.deltaTime, Space.Self);
-            source.PlayOneShot(OpenDoorSound, 1f);
+            if (!source.isPlaying)
+                source.PlayOneShot(OpenDoorSound, 1f);
         }
         else if (Input.GetKey(KeyCode.D))
         {
             transform.Rotate(Vector3.down, 45f * Time.deltaTime, Space.Self);
-            source.PlayOneShot(OpenDoorSound, 1f);
+            if (!source.isPlaying)
+                source.PlayOneShot(OpenDoorSound, 1f);
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stands in for the Unity engine, which is not here: just what selfrotate calls. No sound device: a clip played writes its name.
+// Stands in for the Unity engine, which is not here: just what selfrotate calls.
 using System;
 
 namespace UnityEngine;
@@ -14,7 +14,11 @@ public struct Vector3
     public static Vector3 down => new() { y = -1 };
 }
 
-public static class Time { public static float deltaTime => 1f / 60; }
+public static class Time
+{
+    public static float time;
+    public static float deltaTime => 1f / 60;
+}
 
 public static class Input
 {
@@ -24,9 +28,22 @@ public static class Input
 
 public static class Debug { public static void Log(object message) => Console.WriteLine(message); }
 
-public class AudioClip { public string name; }
+public class AudioClip
+{
+    public string name;
+    public float length;
+}
 
-public class AudioSource { public void PlayOneShot(AudioClip clip, float volumeScale) => Console.WriteLine("play " + clip.name); }
+public class AudioSource
+{
+    float end;
+    public bool isPlaying => Time.time < end;
+    public void PlayOneShot(AudioClip clip, float volumeScale)
+    {
+        end = Time.time + clip.length;
+        Console.WriteLine("play " + clip.name);
+    }
+}
 
 public class Transform
 {
